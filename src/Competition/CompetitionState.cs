@@ -1,0 +1,94 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Text.Json.Serialization;
+using OpenSwos.Competition.Career;
+using OpenSwos.Data;
+
+namespace OpenSwos.Competition;
+
+public partial class CompetitionState
+{
+    public readonly struct TeamRating
+    {
+        public int Rating { get; }
+
+        public TeamRating(int rating)
+        {
+            Rating = rating;
+        }
+    }
+
+    public CompetitionState()
+    {
+        SplitMatches();
+    }
+    
+    private void SplitMatches()
+    {
+        CupsDictionary = new Dictionary<DateTime, List<SimpleMatch>>();
+        LeagueDictionary = new Dictionary<DateTime, List<SimpleMatch>>();
+        
+        foreach (SimpleMatch match in Cups)
+        {
+            SplitMatch(match, CupsDictionary);
+        }
+
+        foreach (SimpleMatch match in Games)
+        {
+            SplitMatch(match, LeagueDictionary);
+        }
+    }
+
+    private void SplitMatch(SimpleMatch match, Dictionary<DateTime, List<SimpleMatch>> getCorrectDictionary)
+    {
+        // Only month and day are kept and the year becomes Season, so fixtures on the same day of
+        // different years share one key. A 29 February fixture throws ArgumentOutOfRangeException
+        // when Season is not a leap year.
+        DateTime date = new DateTime(Season, match.Date.Month, match.Date.Day);
+        
+        if (!getCorrectDictionary.ContainsKey(date))
+        {
+            getCorrectDictionary[date] = new List<SimpleMatch> { match };
+        }
+        else
+        {
+            getCorrectDictionary[date].Add(match);
+        }
+    }
+    
+    //============ File IO ============
+
+    public static CompetitionState Load(string path)
+    {
+        using (var stream = File.OpenRead(path))
+        {
+            // Each read of SerializerOptions builds a new instance. Setting TypeInfoResolver here
+            // therefore never touches options that another call has already used; such options are
+            // frozen and would throw on the change.
+            var options = SerializerOptions;
+            options.TypeInfoResolver = CompetitionJsonContext.Default;
+            CompetitionState data = System.Text.Json.JsonSerializer.Deserialize<CompetitionState>(stream, options);
+            return data;
+        }
+    }
+
+    public void Save(string path)
+    {
+        using (var stream = File.Create(path))
+        {
+            var options = SerializerOptions;
+            options.TypeInfoResolver = CompetitionJsonContext.Default;
+            var data = System.Text.Json.JsonSerializer.Serialize(this, options);
+            var bytes = System.Text.Encoding.UTF8.GetBytes(data);
+            stream.Write(bytes, 0, bytes.Length);
+        }
+    }
+
+    private static System.Text.Json.JsonSerializerOptions SerializerOptions => new System.Text.Json.JsonSerializerOptions()
+    {
+        AllowTrailingCommas = false,
+        WriteIndented = true,
+        PropertyNamingPolicy = System.Text.Json.JsonNamingPolicy.CamelCase,
+    };
+}
