@@ -138,8 +138,8 @@ public static class PlayerActions
     public static void RecomputeSpriteDeltas(int a6TeamBase, int a1PlayerAddr)
     {
         short d7 = Memory.ReadSignedWord(a1PlayerAddr + 44);
-        short destY = Memory.ReadSignedWord(a1PlayerAddr + 58);
-        short destX = Memory.ReadSignedWord(a1PlayerAddr + 60);
+        short destY = Memory.ReadSignedWord(a1PlayerAddr + 60);
+        short destX = Memory.ReadSignedWord(a1PlayerAddr + 58);
         short playerX = Memory.ReadSignedWord(a1PlayerAddr + 30 + 2);
         short playerY = Memory.ReadSignedWord(a1PlayerAddr + 34 + 2);
 
@@ -984,7 +984,8 @@ public static class PlayerActions
             int tmpIndex = 4;
             short tmpVal = Memory.ReadSignedWord(0x125D4 + tmpIndex * 2);
             BallSprite.Speed = (short)(memBet + tmpVal);
-            Memory.WriteWord(0x1259C, -1);
+            // An inexact aimed pass keeps its -2, which cancels the good-pass sample.
+            if (!aimedDone) Memory.WriteWord(0x1259C, -1);
         }
         else
         {

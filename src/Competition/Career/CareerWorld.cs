@@ -1,0 +1,5 @@
+namespace OpenSwos.Competition.Career;
+
+public class CareerWorld
+{
+}

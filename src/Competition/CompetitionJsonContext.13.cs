@@ -1,8 +1,0 @@
-using System.Text.Json.Serialization;
-
-namespace OpenSwos.Competition
-{
-    [JsonSourceGenerationOptions(WriteIndented = false)]
-    [JsonSerializable(typeof(CompetitionState))]
-    public partial class CompetitionJsonContext : JsonSerializerContext { }
-}

@@ -1,0 +1,5 @@
+namespace OpenSwos.Competition;
+
+public enum CompetitionKind
+{
+}

@@ -1,0 +1,10 @@
+namespace OpenSwos.Menu;
+
+public static class MenuTheme
+{
+    /// <summary>How a row is drawn.</summary>
+    public enum Style
+    {
+        Tool,
+    }
+}
