@@ -121,23 +121,14 @@ public class CompetitionTests : IDisposable
     }
 
     [Fact]
-    public void CalendarGroupsMatchesByDayInTheSeasonYear()
+    public void CalendarGroupsMatchesByTheirOwnDay()
     {
-        CompetitionState.Cups = [new SimpleMatch { Date = new DateTime(2023, 3, 5) }, new SimpleMatch { Date = new DateTime(2023, 3, 5) }];
-        CompetitionState.Games = [new SimpleMatch { Date = new DateTime(2023, 8, 12) }, new SimpleMatch { Date = new DateTime(2024, 5, 4) }, new SimpleMatch { Date = new DateTime(2024, 8, 12) }];
+        CompetitionState.Cups = [new SimpleMatch { Date = new DateTime(2023, 3, 5) }, new SimpleMatch { Date = new DateTime(2023, 3, 5, 20, 0, 0) }];
+        CompetitionState.Games = [new SimpleMatch { Date = new DateTime(2023, 8, 12) }, new SimpleMatch { Date = new DateTime(2024, 2, 29) }, new SimpleMatch { Date = new DateTime(2024, 8, 12) }];
 
         var state = new CompetitionState();
 
         Assert.Equal(2, state.CupsDictionary[new DateTime(2023, 3, 5)].Count);
-        Assert.Equal([new DateTime(2023, 8, 12), new DateTime(2023, 5, 4)], state.LeagueDictionary.Keys);
-        Assert.Equal(2, state.LeagueDictionary[new DateTime(2023, 8, 12)].Count);
-    }
-
-    [Fact]
-    public void LeapDayMatchOutsideALeapSeasonThrows()
-    {
-        CompetitionState.Games = [new SimpleMatch { Date = new DateTime(2024, 2, 29) }];
-
-        Assert.Throws<ArgumentOutOfRangeException>(() => new CompetitionState());
+        Assert.Equal([new DateTime(2023, 8, 12), new DateTime(2024, 2, 29), new DateTime(2024, 8, 12)], state.LeagueDictionary.Keys);
     }
 }

@@ -24,8 +24,8 @@ public partial class CompetitionState
     public CareerState? Career { get; set; }
     public List<ScorerRow> Scorers { get; set; } = [];
 
-    /// <summary>The season year that every calendar day is keyed in; the game sets it, with
-    /// <see cref="Cups"/> and <see cref="Games"/>, before it creates or loads a state.</summary>
+    /// <summary>The season's year; the game sets it, with <see cref="Cups"/> and <see cref="Games"/>,
+    /// before it creates or loads a state, whose calendar keys each match by its own day.</summary>
     public static int Season { get; set; }
     public static List<SimpleMatch> Cups { get; set; } = [];
     public static List<SimpleMatch> Games { get; set; } = [];

@@ -42,10 +42,7 @@ public partial class CompetitionState
 
     private void SplitMatch(SimpleMatch match, Dictionary<DateTime, List<SimpleMatch>> getCorrectDictionary)
     {
-        // Only month and day are kept and the year becomes Season, so fixtures on the same day of
-        // different years share one key. A 29 February fixture throws ArgumentOutOfRangeException
-        // when Season is not a leap year.
-        DateTime date = new DateTime(Season, match.Date.Month, match.Date.Day);
+        DateTime date = match.Date.Date;
         
         if (!getCorrectDictionary.ContainsKey(date))
         {
