@@ -14,7 +14,7 @@ public class PlayerActionsTests
 
     private static (int X, int Y) BallDest => (BallSprite.DestX, BallSprite.DestY);
 
-    // ---- J5: movement and animation ----
+    // ---- Movement and animation ----
 
     [Fact]
     public void PlayerPutOnTheBallHasNoMoveAndKeepsHisFacing()
@@ -110,7 +110,7 @@ public class PlayerActionsTests
         Assert.Equal(0, PlayerActions.GetPlayerInfoForSprite(Team, Player(3)));
     }
 
-    // ---- J6: ball play ----
+    // ---- Ball play ----
 
     [Fact]
     public void KickAtGoalAddsTheFinishingOrTheLongShotBonus()
@@ -303,7 +303,7 @@ public class PlayerActionsTests
         Assert.Equal(55, ReadByte(player + 13));
     }
 
-    // ---- J7: shot statistics ----
+    // ---- Shot statistics ----
 
     private static int KickFromTheBox(int heading)
     {
@@ -356,7 +356,7 @@ public class PlayerActionsTests
         Assert.Empty(MatchAudio.Drain());
     }
 
-    // ---- J8: match sounds ----
+    // ---- Match sounds ----
 
     [Fact]
     public void GoodPassSampleComesOnEveryFifthCleanPassAndAnInexactPassDropsIt()
