@@ -40,17 +40,17 @@ public partial class CompetitionState
         }
     }
 
-    private void SplitMatch(SimpleMatch match, Dictionary<DateTime, List<SimpleMatch>> getCorrectDictionary)
+    private void SplitMatch(SimpleMatch match, Dictionary<DateTime, List<SimpleMatch>> dictionary)
     {
         DateTime date = match.Date.Date;
         
-        if (!getCorrectDictionary.ContainsKey(date))
+        if (!dictionary.ContainsKey(date))
         {
-            getCorrectDictionary[date] = new List<SimpleMatch> { match };
+            dictionary[date] = new List<SimpleMatch> { match };
         }
         else
         {
-            getCorrectDictionary[date].Add(match);
+            dictionary[date].Add(match);
         }
     }
     
@@ -65,8 +65,7 @@ public partial class CompetitionState
             // frozen and would throw on the change.
             var options = SerializerOptions;
             options.TypeInfoResolver = CompetitionJsonContext.Default;
-            CompetitionState data = System.Text.Json.JsonSerializer.Deserialize<CompetitionState>(stream, options);
-            return data;
+            return System.Text.Json.JsonSerializer.Deserialize<CompetitionState>(stream, options);
         }
     }
 
