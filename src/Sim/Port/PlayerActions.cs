@@ -58,7 +58,7 @@ public static class PlayerActions
     private static int CurveErrorNow()
     {
         var (ballX, ballY) = (BallSprite.XPixels, BallSprite.YPixels);
-        var toGoal = SpriteUpdate.CalculateDeltaXAndY(256, ballX, (short)ballY, 336, (short)s_curveGoalY);
+        var toGoal = SpriteUpdate.CalculateDeltaXAndY(256, ballX, ballY, 336, s_curveGoalY);
         // The subtraction runs before & 0xFF, so the sbyte cast gives the signed heading error in
         // -128..127. For example, heading 250 against goal direction 10 gives 240, which is -16. A
         // negative goal direction counts as no error.
@@ -137,32 +137,32 @@ public static class PlayerActions
     // updates the facing direction and the walk/stand animation.
     public static void RecomputeSpriteDeltas(int a6TeamBase, int a1PlayerAddr)
     {
-        short d7 = Memory.ReadSignedWord(a1PlayerAddr + 44);
+        short speed = Memory.ReadSignedWord(a1PlayerAddr + 44);
         short destY = Memory.ReadSignedWord(a1PlayerAddr + 60);
         short destX = Memory.ReadSignedWord(a1PlayerAddr + 58);
         short playerX = Memory.ReadSignedWord(a1PlayerAddr + 30 + 2);
         short playerY = Memory.ReadSignedWord(a1PlayerAddr + 34 + 2);
 
-        var deltas = SpriteUpdate.CalculateDeltaXAndY(d7,
+        var deltas = SpriteUpdate.CalculateDeltaXAndY(speed,
             playerX, playerY, destX, destY);
         Memory.WriteDword(a1PlayerAddr + 46, deltas.DeltaX);
         Memory.WriteDword(a1PlayerAddr + 50, deltas.DeltaY);
 
-        short d0 = Memory.ReadSignedWord(0x10180);
+        short playState = Memory.ReadSignedWord(0x10180);
         short playerId = Memory.ReadSignedWord(a1PlayerAddr + 2);
-        bool useRandomDirection = false;
-        if (playerId == 1 && d0 == 100 && Memory.ReadSignedWord(a6TeamBase + 140) == 0)
+        bool faceLookAtPoint = false;
+        if (playerId == 1 && playState == 100 && Memory.ReadSignedWord(a6TeamBase + 140) == 0)
         {
             ushort w1 = Memory.ReadWord(66792);
             ushort w2 = Memory.ReadWord(66794);
-            if ((w1 | w2) != 0) useRandomDirection = true;
+            if ((w1 | w2) != 0) faceLookAtPoint = true;
         }
 
         int d3 = deltas.Direction;
         bool skipD3Recompute = false;
         // With no direction (d3 < 0), the team's two controlled players keep their facing. All
         // other players turn toward the look-at point instead.
-        if (!useRandomDirection && d3 < 0)
+        if (!faceLookAtPoint && d3 < 0)
         {
             int controlledControl = Memory.ReadSignedDword(a6TeamBase + 32);
             int controlledP1 = Memory.ReadSignedDword(a6TeamBase + 104);
@@ -172,13 +172,13 @@ public static class PlayerActions
             }
             else
             {
-                useRandomDirection = true;
+                faceLookAtPoint = true;
             }
         }
 
         if (!skipD3Recompute)
         {
-            if (useRandomDirection)
+            if (faceLookAtPoint)
                 d3 = Memory.ReadSignedWord(a1PlayerAddr + 82) + 128 & 0xFF;
 
             // This rounds the 0–255 angle to the nearest of 8 sectors. For example, 250 becomes
@@ -188,30 +188,29 @@ public static class PlayerActions
         }
 
         // Point to look at: a fixed spot in some game states, the ball otherwise.
-        short d2gate = Memory.ReadSignedWord(0x10182);
-        short pictureSprite;
-        short pictureY;
+        short gameState = Memory.ReadSignedWord(0x10182);
+        short lookAtX;
+        short lookAtY;
         // The unsigned compare sends negative values of 0x10182 to the ball branch.
-        if (d0 != 100 && (ushort)d2gate <= 20)
+        if (playState != 100 && (ushort)gameState <= 20)
         {
-            pictureSprite = Memory.ReadSignedWord(0x10284);
-            pictureY = Memory.ReadSignedWord(0x10286);
+            lookAtX = Memory.ReadSignedWord(0x10284);
+            lookAtY = Memory.ReadSignedWord(0x10286);
         }
         else
         {
-            pictureSprite = BallSprite.XPixels;
-            pictureY = BallSprite.YPixels;
+            lookAtX = BallSprite.XPixels;
+            lookAtY = BallSprite.YPixels;
         }
 
         // The arguments run from the look-at point to the player. So +82 holds the angle as seen
         // from the point, and GetClosestNonControlledPlayerInDirection matches that angle against
         // the pass direction.
-        var dAngle = SpriteUpdate.CalculateDeltaXAndY(256, pictureSprite,
-            pictureY, playerX, playerY);
+        var lookAngle = SpriteUpdate.CalculateDeltaXAndY(256, lookAtX,
+            lookAtY, playerX, playerY);
 
         // A negative direction is stored as 0, so +82 is always in 0..255.
-        short picArrow1 = dAngle.Direction < 0 ? (short)0 : (short)dAngle.Direction;
-        Memory.WriteWord(a1PlayerAddr + 82, picArrow1);
+        Memory.WriteWord(a1PlayerAddr + 82, lookAngle.Direction < 0 ? 0 : lookAngle.Direction);
 
         if (Memory.ReadByte(a1PlayerAddr + 12) != 0) return; // not idle = no anim update
 
@@ -270,11 +269,11 @@ public static class PlayerActions
     // UpdateControllingPlayer
     public static void UpdateControllingPlayer(int a1PlayerAddr)
     {
-        int tmpOffset = (Memory.ReadSignedWord(a1PlayerAddr + 42) & 0xFFFF) << 2;
+        int directionOffset = (Memory.ReadSignedWord(a1PlayerAddr + 42) & 0xFFFF) << 2;
         short baseX = Memory.ReadSignedWord(a1PlayerAddr + 30 + 2);
         short baseY = Memory.ReadSignedWord(a1PlayerAddr + 34 + 2);
-        short contOffX = Memory.ReadSignedWord(65664 + tmpOffset);
-        short contOffY = Memory.ReadSignedWord(65664 + tmpOffset + 2);
+        short contOffX = Memory.ReadSignedWord(65664 + directionOffset);
+        short contOffY = Memory.ReadSignedWord(65664 + directionOffset + 2);
         short newX = (short)(baseX + contOffX);
         short newY = (short)(baseY + contOffY);
         BallSprite.Speed = 0;
@@ -300,34 +299,34 @@ public static class PlayerActions
     {
         Memory.WriteWord(a6TeamBase + 128, 0);
 
-        // f1 = the opposing team, read from the team's first field.
-        int f1 = Memory.ReadSignedDword(a6TeamBase);
+        // The opposing team, read from the team's first field.
+        int opponent = Memory.ReadSignedDword(a6TeamBase);
         // A duel needs the opposing team's timer at 0, its +40 nonzero and its +44 not negative.
-        if (Memory.ReadSignedWord(f1 + OffWonTheBallTimer) == 0
-            && Memory.ReadSignedWord(f1 + 40) != 0
-            && Memory.ReadSignedWord(f1 + 44) >= 0)
+        if (Memory.ReadSignedWord(opponent + OffWonTheBallTimer) == 0
+            && Memory.ReadSignedWord(opponent + 40) != 0
+            && Memory.ReadSignedWord(opponent + 44) >= 0)
         {
-            int cd = Memory.ReadSignedDword(f1 + 32);
-            if (cd != 0)
+            int controlled = Memory.ReadSignedDword(opponent + 32);
+            if (controlled != 0)
             {
-                int gcInfo = GetPlayerInfoForSprite(a6TeamBase, cd);
-                int withRole = gcInfo == 0 ? 0 : Memory.ReadByte(gcInfo + 30);
-                int withArm = gcInfo == 0 ? 0 : Memory.ReadByte(gcInfo + 31);
+                int withInfo = GetPlayerInfoForSprite(a6TeamBase, controlled);
+                int withRole = withInfo == 0 ? 0 : Memory.ReadByte(withInfo + 30);
+                int withArm = withInfo == 0 ? 0 : Memory.ReadByte(withInfo + 31);
                 // The sum is cut to a byte before halving. For example, 6 + 7 = 13 gives 6, while
                 // 200 + 100 = 300 wraps to 44 and gives 22.
                 sbyte d5 = (sbyte)((byte)(withRole + withArm) >> 1);             // (withRole+withArm) >> 1
 
-                if (cd != 0)
+                if (controlled != 0)
                 {
-                    int gc = GetPlayerInfoForSprite(f1, cd);
-                    int againstRole = gc == 0 ? 0 : Memory.ReadByte(gc + 30);
-                    int againstArm = gc == 0 ? 0 : Memory.ReadByte(gc + 31);
+                    int againstInfo = GetPlayerInfoForSprite(opponent, controlled);
+                    int againstRole = againstInfo == 0 ? 0 : Memory.ReadByte(againstInfo + 30);
+                    int againstArm = againstInfo == 0 ? 0 : Memory.ReadByte(againstInfo + 31);
                     sbyte d4 = (sbyte)((byte)(againstRole + againstArm) >> 1);     // (againstRole+againstArm) >> 1
 
                     int d1 = d5 - d4;
                     int winner;
                     // When d5 is below d4, the gap is made positive and the provisional winner
-                    // becomes a6TeamBase. A tie leaves the provisional winner as f1.
+                    // becomes a6TeamBase. A tie leaves the provisional winner as the opponent.
                     if (d1 < 0)
                     {
                         d1 = -d1;
@@ -335,18 +334,18 @@ public static class PlayerActions
                     }
                     else
                     {
-                        winner = f1;               // controlling
+                        winner = opponent;               // controlling
                     }
 
-                    int swosRand = SwosRand() & 0x1F;
+                    int roll = SwosRand() & 0x1F;
 
                     int abIndex = d1 & 0xFFFF;
                     byte ab = Memory.ReadByte(0x12520 + abIndex);
                     // A roll of 0–31 at or above the table byte flips the winner to the team held
                     // in its first field. So the provisional side keeps the ball on ab out of 32
                     // rolls; with ab = 24 that is 24 of 32.
-                    bool controllingWins = (byte)swosRand >= ab;
-                    if (controllingWins)
+                    bool winnerFlips = roll >= ab;
+                    if (winnerFlips)
                         winner = Memory.ReadSignedDword(winner);
 
                     // The duel counters are kept from this team's side.
@@ -386,35 +385,35 @@ public static class PlayerActions
         int dirOffset = (d0Direction & 0xFFFF) << 2;
         short distOffX = Memory.ReadSignedWord(0x104BC + dirOffset);
         short distOffY = Memory.ReadSignedWord(0x104BC + dirOffset + 2);
-        short pX2 = Memory.ReadSignedWord(a1PlayerAddr + 30 + 2);
-        short pY = Memory.ReadSignedWord(a1PlayerAddr + 34 + 2);
-        BallSprite.DestX = (short)(pX2 + distOffX);
-        BallSprite.DestY = (short)(pY + distOffY);
+        short playerX = Memory.ReadSignedWord(a1PlayerAddr + 30 + 2);
+        short playerY = Memory.ReadSignedWord(a1PlayerAddr + 34 + 2);
+        BallSprite.DestX = (short)(playerX + distOffX);
+        BallSprite.DestY = (short)(playerY + distOffY);
 
-        int gcInfo2 = GetPlayerInfoForSprite(a6TeamBase, a1PlayerAddr);
+        int info = GetPlayerInfoForSprite(a6TeamBase, a1PlayerAddr);
 
-        short spCapTmp = 0;
+        short skillBonus = 0;
         // The skill bonus applies only when bit 1 of 0x1045C is set. A missing record or a skill
         // outside 0..7 uses index 4 of the 8-word table.
         if ((Memory.ReadByte(0x1045C) & 2) != 0)
         {
-            int tmpPass = 4;
-            if (gcInfo2 != 0)
+            int skill = 4;
+            if (info != 0)
             {
-                int val = Memory.ReadByte(gcInfo2 + 31);
-                if (val >= 0 && val <= 7) tmpPass = val;
+                int val = Memory.ReadByte(info + 31);
+                if (val >= 0 && val <= 7) skill = val;
             }
-            spCapTmp = Memory.ReadSignedWord(0x12540 + tmpPass * 2);
+            skillBonus = Memory.ReadSignedWord(0x12540 + skill * 2);
         }
-        short d2Gate = Memory.ReadSignedWord(a1PlayerAddr + 44);
-        BallSprite.Speed = (short)(spCapTmp + d2Gate);
+        short playerSpeed = Memory.ReadSignedWord(a1PlayerAddr + 44);
+        BallSprite.Speed = (short)(skillBonus + playerSpeed);
 
-        byte d_d3b = (byte)((Memory.ReadSignedWord(a1PlayerAddr + 82) & 0xFF) + 128 & 0xFF);
-        byte d_pdir2 = (byte)((Memory.ReadSignedWord(a1PlayerAddr + 42) & 0xFFFF) << 5 & 0xFF);
+        byte facingToPoint = (byte)((Memory.ReadSignedWord(a1PlayerAddr + 82) & 0xFF) + 128 & 0xFF);
+        byte directionAngle = (byte)((Memory.ReadSignedWord(a1PlayerAddr + 42) & 0xFFFF) << 5 & 0xFF);
         // This is the facing toward the look-at point minus the direction times 32, as a signed
         // byte. A gap of 64 or more, which is two sectors or more, adds 256 to the speed. For
         // example, +82 = 0 and direction 0 give -128, so the boost applies.
-        sbyte delta = (sbyte)((byte)((int)d_d3b - (int)d_pdir2));
+        sbyte delta = (sbyte)(facingToPoint - directionAngle);
         if (delta >= 64 || delta <= -64) BallSprite.Speed += 256;
 
         // Turning with the ball: count turns and start the won-the-ball timer past the cap.
@@ -423,19 +422,19 @@ public static class PlayerActions
         // differs from the facing, and it is not reset here.
         if (Memory.ReadSignedWord(a6TeamBase + 56) != playerDir)
         {
-            short turningTimerA6_2 = Memory.ReadSignedWord(a6TeamBase + 108);
-            turningTimerA6_2 = (short)((ushort)turningTimerA6_2 + 1);
-            Memory.WriteWord(a6TeamBase + 108, turningTimerA6_2);
-            int capCheck = 4;
-            if (gcInfo2 != 0)
+            short turns = Memory.ReadSignedWord(a6TeamBase + 108);
+            turns++;
+            Memory.WriteWord(a6TeamBase + 108, turns);
+            int skill = 4;
+            if (info != 0)
             {
-                int val = Memory.ReadByte(gcInfo2 + 31);
-                if (val >= 0 && val <= 7) capCheck = val;
+                int val = Memory.ReadByte(info + 31);
+                if (val >= 0 && val <= 7) skill = val;
             }
-            short capVal = Memory.ReadSignedWord(0x12550 + capCheck * 2);
+            short turnCap = Memory.ReadSignedWord(0x12550 + skill * 2);
             // Once the count reaches the skill-indexed cap, this team's own won-the-ball timer is
             // set to 8.
-            if (capVal <= turningTimerA6_2)
+            if (turnCap <= turns)
             {
                 Memory.WriteWord(a6TeamBase + OffWonTheBallTimer, 8);
             }
