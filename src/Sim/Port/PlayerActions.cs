@@ -460,40 +460,40 @@ public static class PlayerActions
         BallSprite.DeltaZ = Memory.ReadSignedDword(0x10014);
         BallUpdate.ResetBothTeamSpinTimers();
 
-        short memRolePlayArmAlt = Memory.ReadSignedWord(0x10180);
+        short playState = Memory.ReadSignedWord(0x10180);
         // When 0x10180 is not 100 and 0x10182 is 15–20, the shot counters, the +118/+128 resets
         // and the kick sound are all skipped.
-        if (memRolePlayArmAlt != 100)
+        if (playState != 100)
         {
-            short roleIdAlt = Memory.ReadSignedWord(0x10182);
-            if (roleIdAlt >= 15 && roleIdAlt <= 20) return;
+            short gameState = Memory.ReadSignedWord(0x10182);
+            if (gameState >= 15 && gameState <= 20) return;
         }
 
         // Goal-area gate
-        int a6enum0 = 325888;
-        short d2enum;
-        bool inGoalArena = false;
+        int firstTeam = 325888;
+        short kickDirection;
+        bool inGoalArea = false;
         // Team 325888 must kick in directions 3–5 from Y 556 or beyond. The other team must kick
         // in directions 7, 0 or 1 from Y 342 or less. These are opposite halves of the compass,
         // facing goals 769 and 129.
-        if (a6TeamBase == a6enum0)
+        if (a6TeamBase == firstTeam)
         {
             if (BallSprite.YPixels >= 556)
             {
-                d2enum = Memory.ReadSignedWord(a6TeamBase + 56);
-                if (d2enum == 4 || d2enum == 3 || d2enum == 5) inGoalArena = true;
+                kickDirection = Memory.ReadSignedWord(a6TeamBase + 56);
+                if (kickDirection == 4 || kickDirection == 3 || kickDirection == 5) inGoalArea = true;
             }
         }
         else
         {
             if (BallSprite.YPixels <= 342)
             {
-                d2enum = Memory.ReadSignedWord(a6TeamBase + 56);
-                if (d2enum == 0 || d2enum == 1 || d2enum == 7) inGoalArena = true;
+                kickDirection = Memory.ReadSignedWord(a6TeamBase + 56);
+                if (kickDirection == 0 || kickDirection == 1 || kickDirection == 7) inGoalArea = true;
             }
         }
 
-        if (inGoalArena)
+        if (inGoalArea)
         {
             // The box test accepts both ends, because the gate above already fixes which goal is
             // being attacked.
@@ -501,34 +501,34 @@ public static class PlayerActions
                 && (BallSprite.YPixels < 204 || BallSprite.YPixels >= 694))
             {
                 RecordShot(finishing: true, a6TeamBase);
-                int capLp = 4;
-                int gcInfo = GetPlayerInfoForSprite(a6TeamBase, a1PlayerAddr);
-                if (gcInfo != 0)
+                int skill = 4;
+                int info = GetPlayerInfoForSprite(a6TeamBase, a1PlayerAddr);
+                if (info != 0)
                 {
-                    int val = Memory.ReadByte(gcInfo + 33);
-                    if (val >= 0 && val <= 7) capLp = val;
+                    int val = Memory.ReadByte(info + 33);
+                    if (val >= 0 && val <= 7) skill = val;
                 }
                 // The energy penalty lowers the index but never below 0. For example, skill 5 with
                 // penalty 2 reads entry 3.
-                capLp = Math.Max(0, capLp - PlayerEnergy.ShotPenalty(a1PlayerAddr));
-                short spdAdd = Memory.ReadSignedWord(0x12560 + capLp * 2);
+                skill = Math.Max(0, skill - PlayerEnergy.ShotPenalty(a1PlayerAddr));
+                short spdAdd = Memory.ReadSignedWord(0x12560 + skill * 2);
                 BallSprite.Speed += spdAdd;
             }
             else
             {
                 RecordShot(finishing: false, a6TeamBase);
-                int capLf = 4;
-                int gcInfo24 = GetPlayerInfoForSprite(a6TeamBase, a1PlayerAddr);
-                if (gcInfo24 != 0)
+                int skill = 4;
+                int info = GetPlayerInfoForSprite(a6TeamBase, a1PlayerAddr);
+                if (info != 0)
                 {
-                    int val = Memory.ReadByte(gcInfo24 + 28);
-                    if (val >= 0 && val <= 7) capLf = val;
+                    int val = Memory.ReadByte(info + 28);
+                    if (val >= 0 && val <= 7) skill = val;
                 }
-                capLf = Math.Max(0, capLf - PlayerEnergy.ShotPenalty(a1PlayerAddr));
+                skill = Math.Max(0, skill - PlayerEnergy.ShotPenalty(a1PlayerAddr));
                 {
                     // The 0x12570 table follows the 0x12560 table by 8 words. The 0..7 clamp keeps
                     // each index inside its own table.
-                    short spdAdd = Memory.ReadSignedWord(0x12570 + capLf * 2);
+                    short spdAdd = Memory.ReadSignedWord(0x12570 + skill * 2);
                     BallSprite.Speed += spdAdd;
                 }
             }
@@ -539,8 +539,8 @@ public static class PlayerActions
             && (Memory.ReadSignedWord(a1PlayerAddr + 42) == 2 || Memory.ReadSignedWord(a1PlayerAddr + 42) == 6);
         if (!sideKickByFirst)
         {
-            int teamRecordStar = Memory.ReadSignedDword(a6TeamBase);
-            if (Memory.ReadSignedWord(teamRecordStar + 76) >= 0)
+            int opponent = Memory.ReadSignedDword(a6TeamBase);
+            if (Memory.ReadSignedWord(opponent + 76) >= 0)
             {
                 Memory.WriteWord(a6TeamBase + 118, 0);
             }
@@ -571,18 +571,17 @@ public static class PlayerActions
                     {
                         d2 = (short)(d2 - 1 & 7);
                         Memory.WriteWord(a1PlayerAddr + 42, d2);
-                        if (d2 != diff) Memory.WriteWord(a1PlayerAddr + 42, (short)(d2 - 1));
+                        if (d2 != diff) Memory.WriteWord(a1PlayerAddr + 42, d2 - 1);
                     }
                     else
                     {
                         d2 = Memory.ReadSignedWord(a1PlayerAddr + 42);
                         d2 = (short)(d2 + 1 & 7);
                         Memory.WriteWord(a1PlayerAddr + 42, d2);
-                        if (d2 != diff) Memory.WriteWord(a1PlayerAddr + 42, (short)(d2 + 1));
+                        if (d2 != diff) Memory.WriteWord(a1PlayerAddr + 42, d2 + 1);
                     }
                     // The steps above can write -1 or 8, so the facing is wrapped back into 0..7.
-                    short bala0 = (short)(Memory.ReadSignedWord(a1PlayerAddr + 42) & 7);
-                    Memory.WriteWord(a1PlayerAddr + 42, bala0);
+                    Memory.WriteWord(a1PlayerAddr + 42, Memory.ReadSignedWord(a1PlayerAddr + 42) & 7);
                 }
             }
         }
@@ -590,32 +589,32 @@ public static class PlayerActions
         // +42.
         SetPlayerAnimationTableAndPictureIndex(81152, a1PlayerAddr);
 
-        short a1d2 = Memory.ReadSignedWord(a6TeamBase + 44);
-        short e5_4;
-        if (a1d2 < 0)
-            e5_4 = Memory.ReadSignedWord(a1PlayerAddr + 42);
+        short targetDirection = Memory.ReadSignedWord(a6TeamBase + 44);
+        short direction;
+        if (targetDirection < 0)
+            direction = Memory.ReadSignedWord(a1PlayerAddr + 42);
         else
-            e5_4 = a1d2;
+            direction = targetDirection;
 
-        Memory.WriteWord(a6TeamBase + 56, e5_4);
-        int dirOffset = (e5_4 & 0xFFFF) << 2;
+        Memory.WriteWord(a6TeamBase + 56, direction);
+        int dirOffset = (direction & 0xFFFF) << 2;
         short distOffX = Memory.ReadSignedWord(0x104BC + dirOffset);
         short distOffY = Memory.ReadSignedWord(0x104BC + dirOffset + 2);
         BallSprite.DestX = (short)(BallSprite.XPixels + distOffX);
         BallSprite.DestY = (short)(BallSprite.YPixels + distOffY);
         BallSprite.Speed = Memory.ReadSignedWord(0x12580);
 
-        int tmpSc = 4;
+        int skill = 4;
         {
-            int gcUpd = GetPlayerInfoForSprite(a6TeamBase, a1PlayerAddr);
-            if (gcUpd != 0)
+            int info = GetPlayerInfoForSprite(a6TeamBase, a1PlayerAddr);
+            if (info != 0)
             {
-                int val = Memory.ReadByte(gcUpd + 29);
-                if (val >= 0 && val <= 7) tmpSc = val;
+                int val = Memory.ReadByte(info + 29);
+                if (val >= 0 && val <= 7) skill = val;
             }
         }
         {
-            short spdAdd = Memory.ReadSignedWord(0x12582 + tmpSc * 2);
+            short spdAdd = Memory.ReadSignedWord(0x12582 + skill * 2);
             BallSprite.Speed += spdAdd;
         }
         // The unary minus applies before the shift, so the bounce reverses and halves. For
@@ -631,10 +630,10 @@ public static class PlayerActions
     public static void PlayerHittingJumpHeader(int a6TeamBase, int a1PlayerAddr)
     {
         Memory.WriteWord(a6TeamBase + 128, 0);
-        short memRolePlayArm = Memory.ReadSignedWord(a6TeamBase + 44);
+        short targetDirection = Memory.ReadSignedWord(a6TeamBase + 44);
         short d0Direction;
-        if (memRolePlayArm >= 0)
-            d0Direction = memRolePlayArm;
+        if (targetDirection >= 0)
+            d0Direction = targetDirection;
         else
             d0Direction = Memory.ReadSignedWord(a1PlayerAddr + 42);
 
@@ -642,14 +641,13 @@ public static class PlayerActions
         short headSpeed = Memory.ReadSignedWord(a1PlayerAddr + 44);
         BallSprite.Speed = headSpeed;
         // The speed is +44 plus a quarter of it. For example, 40 gives 50.
-        short tmpSp = (short)(headSpeed >> 2);
-        BallSprite.Speed += tmpSp;
+        BallSprite.Speed += (short)(headSpeed >> 2);
         // Facing minus target, wrapped to 0..7, picks the header. 0 heads straight, 4 lobs, and 2
         // or 6 fly. The turn moves the ball's direction at most one sector from the facing.
         short d2 = (short)(Memory.ReadSignedWord(a1PlayerAddr + 42) - d0Direction);
-        memRolePlayArm = Memory.ReadSignedWord(a6TeamBase + 44);
+        targetDirection = Memory.ReadSignedWord(a6TeamBase + 44);
         int turn = 0;
-        if (memRolePlayArm >= 0)
+        if (targetDirection >= 0)
         {
             d2 &= 7;
             switch (d2)
@@ -680,24 +678,24 @@ public static class PlayerActions
         BallSprite.DestX = (short)(BallSprite.XPixels + distOffX);
         BallSprite.DestY = (short)(BallSprite.YPixels + distOffY);
 
-        int tmpSc2 = 4;
+        int skill = 4;
         {
-            int gcUpd = GetPlayerInfoForSprite(a6TeamBase, a1PlayerAddr);
-            if (gcUpd != 0)
+            int info = GetPlayerInfoForSprite(a6TeamBase, a1PlayerAddr);
+            if (info != 0)
             {
-                int val = Memory.ReadByte(gcUpd + 29);
-                if (val >= 0 && val <= 7) tmpSc2 = val;
+                int val = Memory.ReadByte(info + 29);
+                if (val >= 0 && val <= 7) skill = val;
             }
         }
         {
             // The skill bonus is added after the flying or lob reduction, so the bonus itself is
             // not reduced.
-            short spdAdd = Memory.ReadSignedWord(0x12582 + tmpSc2 * 2);
+            short spdAdd = Memory.ReadSignedWord(0x12582 + skill * 2);
             BallSprite.Speed += spdAdd;
         }
         short d6 = Memory.ReadSignedWord(a1PlayerAddr + 44);
         // +44 is halved as unsigned after it has given the ball its speed.
-        Memory.WriteWord(a1PlayerAddr + 44, (short)((ushort)d6 >> 1));
+        Memory.WriteWord(a1PlayerAddr + 44, (ushort)d6 >> 1);
         Memory.WriteWord(a1PlayerAddr + 98, 1);
         PlayKickSample();
         PlayHeaderComment(a6TeamBase);
