@@ -706,11 +706,11 @@ public static class PlayerActions
     public static void PlayerTackledTheBallStrong(int a6TeamBase, int a1PlayerAddr)
     {
         short d0Direction;
-        short memRolePlayArm = Memory.ReadSignedWord(a6TeamBase + 44);
-        if (memRolePlayArm < 0)
+        short targetDirection = Memory.ReadSignedWord(a6TeamBase + 44);
+        if (targetDirection < 0)
             d0Direction = Memory.ReadSignedWord(a1PlayerAddr + 42);
         else
-            d0Direction = memRolePlayArm;
+            d0Direction = targetDirection;
 
         // Unless the target is equal or opposite, the ball goes one sector from the facing toward
         // the target. For example, facing 2 and target 3 give a wrapped difference of 7, so the
@@ -744,41 +744,33 @@ public static class PlayerActions
         BallSprite.DestX = (short)(BallSprite.XPixels + distOffX);
         BallSprite.DestY = (short)(BallSprite.YPixels + distOffY);
 
-        // A nonzero team +4 gives speed 1.25 times +44; the same value is computed twice.
-        int tmpSc2 = Memory.ReadSignedWord(a6TeamBase + 4) != 0 ? 1 : 0;
-
-        if (tmpSc2 == 0)
+        // A nonzero team +4 gives speed 1.25 times +44.
+        if (Memory.ReadSignedWord(a6TeamBase + 4) == 0)
         {
             BallSprite.Speed = Memory.ReadSignedWord(a1PlayerAddr + 44);
         }
         else
         {
-            short d2_2 = Memory.ReadSignedWord(a1PlayerAddr + 44);
-            d2_2 = (short)((ushort)d2_2 >> 2);
-            short d7_2 = Memory.ReadSignedWord(a1PlayerAddr + 44);
-            BallSprite.Speed = (short)(d2_2 + d7_2);
-            d2_2 = Memory.ReadSignedWord(a1PlayerAddr + 44);
-            d2_2 = (short)((ushort)d2_2 >> 2);
-            d7_2 = Memory.ReadSignedWord(a1PlayerAddr + 44);
-            BallSprite.Speed = (short)(d2_2 + d7_2);
+            short playerSpeed = Memory.ReadSignedWord(a1PlayerAddr + 44);
+            BallSprite.Speed = (short)(((ushort)playerSpeed >> 2) + playerSpeed);
         }
 
-        short memD2 = Memory.ReadSignedWord(a1PlayerAddr + 44);
-        Memory.WriteWord(a1PlayerAddr + 44, (short)((ushort)memD2 >> 1));
+        short speed = Memory.ReadSignedWord(a1PlayerAddr + 44);
+        Memory.WriteWord(a1PlayerAddr + 44, (ushort)speed >> 1);
         Memory.WriteWord(a1PlayerAddr + 96, 1);
         // The opposing team's controlled player, held at its +32 field.
-        int canWinRecord = Memory.ReadSignedDword(Memory.ReadSignedDword(a6TeamBase) + 32);
+        int opponentControlled = Memory.ReadSignedDword(Memory.ReadSignedDword(a6TeamBase) + 32);
 
         // proximity check against the opposing controlled player
-        if (canWinRecord != 0 && Memory.ReadSignedDword(canWinRecord + 74) >= 9)
+        if (opponentControlled != 0 && Memory.ReadSignedDword(opponentControlled + 74) >= 9)
         {
-            short memPnd2 = Memory.ReadSignedWord(a1PlayerAddr + 30 + 2);
-            short memD02 = Memory.ReadSignedWord(canWinRecord + 30 + 2);
-            short diffX = (short)(memPnd2 - memD02);
+            short playerX = Memory.ReadSignedWord(a1PlayerAddr + 30 + 2);
+            short opponentX = Memory.ReadSignedWord(opponentControlled + 30 + 2);
+            short diffX = (short)(playerX - opponentX);
             int sqrDiffX = diffX * diffX;
-            short memPnd3 = Memory.ReadSignedWord(a1PlayerAddr + 34 + 2);
-            short memD03 = Memory.ReadSignedWord(canWinRecord + 34 + 2);
-            short diffY = (short)(memPnd3 - memD03);
+            short playerY = Memory.ReadSignedWord(a1PlayerAddr + 34 + 2);
+            short opponentY = Memory.ReadSignedWord(opponentControlled + 34 + 2);
+            short diffY = (short)(playerY - opponentY);
             int sqrDiffY = diffY * diffY;
             int totalSqr = sqrDiffX + sqrDiffY;
             if (totalSqr > 32)
@@ -796,11 +788,11 @@ public static class PlayerActions
     {
         Memory.WriteWord(a6TeamBase + 128, 0);
         short d0Direction;
-        short memRolePlayArm = Memory.ReadSignedWord(a6TeamBase + 44);
-        if (memRolePlayArm < 0)
+        short targetDirection = Memory.ReadSignedWord(a6TeamBase + 44);
+        if (targetDirection < 0)
             d0Direction = Memory.ReadSignedWord(a1PlayerAddr + 42);
         else
-            d0Direction = memRolePlayArm;
+            d0Direction = targetDirection;
 
         short d2 = (short)(Memory.ReadSignedWord(a1PlayerAddr + 42) - d0Direction);
         if (d2 != 0)
@@ -831,28 +823,26 @@ public static class PlayerActions
         BallSprite.DestX = (short)(BallSprite.XPixels + distOffX);
         BallSprite.DestY = (short)(BallSprite.YPixels + distOffY);
 
-        // d2 = memD2 - (memD2 >> 1); memD2 |= 1 (must be odd)
-        short memD2 = Memory.ReadSignedWord(a1PlayerAddr + 44);
+        short speed = Memory.ReadSignedWord(a1PlayerAddr + 44);
         // The value keeps the larger half of +44 and is made odd. For example, 40 becomes 21, and
         // the ball speed is 21 + 10 = 31.
-        short tmpSh = (short)((ushort)memD2 >> 1);
-        memD2 = (short)(memD2 - tmpSh);
-        memD2 = (short)(memD2 | 1);
-        Memory.WriteWord(a1PlayerAddr + 44, memD2);
-        BallSprite.Speed = (short)((short)((ushort)memD2 >> 1) + memD2);
+        speed = (short)(speed - ((ushort)speed >> 1));
+        speed = (short)(speed | 1);
+        Memory.WriteWord(a1PlayerAddr + 44, speed);
+        BallSprite.Speed = (short)(((ushort)speed >> 1) + speed);
 
         Memory.WriteWord(a1PlayerAddr + 96, 1);
-        int canWinRecord = Memory.ReadSignedDword(Memory.ReadSignedDword(a6TeamBase) + 32);
+        int opponentControlled = Memory.ReadSignedDword(Memory.ReadSignedDword(a6TeamBase) + 32);
 
-        if (canWinRecord != 0 && Memory.ReadSignedDword(canWinRecord + 74) >= 9)
+        if (opponentControlled != 0 && Memory.ReadSignedDword(opponentControlled + 74) >= 9)
         {
-            short memPnd2 = Memory.ReadSignedWord(a1PlayerAddr + 30 + 2);
-            short memD02 = Memory.ReadSignedWord(canWinRecord + 30 + 2);
-            short diffX = (short)(memPnd2 - memD02);
+            short playerX = Memory.ReadSignedWord(a1PlayerAddr + 30 + 2);
+            short opponentX = Memory.ReadSignedWord(opponentControlled + 30 + 2);
+            short diffX = (short)(playerX - opponentX);
             int sqrDiffX = diffX * diffX;
-            short memPnd3 = Memory.ReadSignedWord(a1PlayerAddr + 34 + 2);
-            short memD03 = Memory.ReadSignedWord(canWinRecord + 34 + 2);
-            short diffY = (short)(memPnd3 - memD03);
+            short playerY = Memory.ReadSignedWord(a1PlayerAddr + 34 + 2);
+            short opponentY = Memory.ReadSignedWord(opponentControlled + 34 + 2);
+            short diffY = (short)(playerY - opponentY);
             int sqrDiffY = diffY * diffY;
             int totalSqr = sqrDiffX + sqrDiffY;
             if (totalSqr > 32)
@@ -870,8 +860,7 @@ public static class PlayerActions
         // A flying header loses a quarter of its speed, so 64 becomes 48.
         BallSprite.DeltaZ = Memory.ReadSignedDword(0x12594);
         short d2 = BallSprite.Speed;
-        short tmpShift = (short)((ushort)d2 >> 2);
-        BallSprite.Speed = (short)(d2 - tmpShift);
+        BallSprite.Speed = (short)(d2 - ((ushort)d2 >> 2));
         SetPlayerJumpHeaderHitAnimationTable(a1PlayerAddr);
     }
 
@@ -1054,8 +1043,7 @@ public static class PlayerActions
         BallSprite.DeltaZ = Memory.ReadSignedDword(0x12598);
         short d2 = BallSprite.Speed;
         // A lob loses a sixteenth of its speed, so 64 becomes 60.
-        short tmpShift = (short)((ushort)d2 >> 4);
-        BallSprite.Speed = (short)(d2 - tmpShift);
+        BallSprite.Speed = (short)(d2 - ((ushort)d2 >> 4));
         SetPlayerJumpHeaderHitAnimationTable(a1PlayerAddr);
     }
 
