@@ -873,15 +873,14 @@ public static class PlayerActions
         Memory.WriteWord(0x10420, 0);
 
         Memory.ReadSignedDword(a6TeamBase + 32);
-        short d0DirFromA1 = Memory.ReadSignedWord(a1PlayerAddr + 42);
-        short d0Dir = d0DirFromA1;
-        Memory.WriteWord(a6TeamBase + 56, d0DirFromA1);
+        short d0Dir = Memory.ReadSignedWord(a1PlayerAddr + 42);
+        Memory.WriteWord(a6TeamBase + 56, d0Dir);
 
-        int closestPlayerOther = GetClosestNonControlledPlayerInDirection(d0Dir, a6TeamBase, a1PlayerAddr);
+        int receiver = GetClosestNonControlledPlayerInDirection(d0Dir, a6TeamBase, a1PlayerAddr);
 
-        if (closestPlayerOther != -1)
+        if (receiver != -1)
         {
-            Memory.WriteDword(a6TeamBase + 36, closestPlayerOther);
+            Memory.WriteDword(a6TeamBase + 36, receiver);
             Memory.WriteWord(a6TeamBase + 88, 1);
             Memory.WriteWord(a6TeamBase + 90, 1);
 
@@ -890,86 +889,86 @@ public static class PlayerActions
             // limit.
             if (Memory.ReadSignedWord(0x10180) == 100 && Memory.ReadSignedWord(a6TeamBase + 4) == 0)
             {
-                int tmpE = 4;
-                int gcInfo = GetPlayerInfoForSprite(a6TeamBase, a1PlayerAddr);
-                if (gcInfo != 0)
+                int skill = 4;
+                int info = GetPlayerInfoForSprite(a6TeamBase, a1PlayerAddr);
+                if (info != 0)
                 {
-                    int val = Memory.ReadByte(gcInfo + 27);
-                    if (val >= 0 && val <= 7) tmpE = val;
+                    int val = Memory.ReadByte(info + 27);
+                    if (val >= 0 && val <= 7) skill = val;
                 }
                 int skillD0 = (Memory.ReadWord(0x1045C) & 30) >> 1;
-                short levelLimit = Memory.ReadSignedWord(0x125A4 + tmpE * 2);
+                short levelLimit = Memory.ReadSignedWord(0x125A4 + skill * 2);
                 if (skillD0 < levelLimit)
                 {
                     Memory.WriteWord(0x1259C, -2);
-                    short otherPlayerX = Memory.ReadSignedWord(closestPlayerOther + 30 + 2);
+                    short otherPlayerX = Memory.ReadSignedWord(receiver + 30 + 2);
                     short ballX = BallSprite.XPixels;
-                    short tmpD = (short)(otherPlayerX - ballX);
+                    short aimX = (short)(otherPlayerX - ballX);
                     // Bit 5 of 0x1045C picks which axis is halved before both are scaled by 32.
                     // For example, a vector of (40, 20) with bit 5 clear becomes (640, 640), which
                     // skews the pass.
                     if ((Memory.ReadByte(0x1045C) & 32) == 0)
-                        tmpD >>= 1;
-                    tmpD = (short)(tmpD << 5);
-                    BallSprite.DestX = (short)(BallSprite.XPixels + tmpD);
-                    short otherPlayerY = Memory.ReadSignedWord(closestPlayerOther + 34 + 2);
+                        aimX >>= 1;
+                    aimX = (short)(aimX << 5);
+                    BallSprite.DestX = (short)(BallSprite.XPixels + aimX);
+                    short otherPlayerY = Memory.ReadSignedWord(receiver + 34 + 2);
                     short ballY = BallSprite.YPixels;
-                    short tmpD2 = (short)(otherPlayerY - ballY);
+                    short aimY = (short)(otherPlayerY - ballY);
                     if ((Memory.ReadByte(0x1045C) & 32) != 0)
-                        tmpD2 >>= 1;
-                    tmpD2 = (short)(tmpD2 << 5);
-                    BallSprite.DestY = (short)(BallSprite.YPixels + tmpD2);
+                        aimY >>= 1;
+                    aimY = (short)(aimY << 5);
+                    BallSprite.DestY = (short)(BallSprite.YPixels + aimY);
                     aimedDone = true;
                 }
             }
             if (!aimedDone)
             {
-                short otherPlayerX2 = Memory.ReadSignedWord(closestPlayerOther + 30 + 2);
+                short otherPlayerX = Memory.ReadSignedWord(receiver + 30 + 2);
                 short ballX = BallSprite.XPixels;
-                short tmpX = (short)(otherPlayerX2 - ballX);
-                short otherPlayerY2 = Memory.ReadSignedWord(closestPlayerOther + 34 + 2);
+                short vectorX = (short)(otherPlayerX - ballX);
+                short otherPlayerY = Memory.ReadSignedWord(receiver + 34 + 2);
                 short ballY = BallSprite.YPixels;
-                short tmpY = (short)(otherPlayerY2 - ballY);
+                short vectorY = (short)(otherPlayerY - ballY);
                 // A zero vector is nudged to (1, 0) so the doubling loop below can end.
-                if (tmpX == 0 && tmpY == 0) tmpX = 1;
+                if (vectorX == 0 && vectorY == 0) vectorX = 1;
                 // The vector is doubled until ball plus vector leaves 0..671 × 0..879, keeping the
                 // pass direction but aiming past the field. For example, ball (300, 400) with
                 // vector (20, 30) ends at (620, 880).
                 while (true)
                 {
-                    int posX = BallSprite.XPixels + tmpX;
+                    int posX = BallSprite.XPixels + vectorX;
                     if (posX < 0 || posX >= 672) break;
-                    int posY = BallSprite.YPixels + tmpY;
+                    int posY = BallSprite.YPixels + vectorY;
                     if (posY < 0 || posY >= 880) break;
-                    tmpX <<= 1; tmpY <<= 1;
+                    vectorX <<= 1; vectorY <<= 1;
                 }
-                BallSprite.DestX = (short)(BallSprite.XPixels + tmpX);
-                BallSprite.DestY = (short)(BallSprite.YPixels + tmpY);
+                BallSprite.DestX = (short)(BallSprite.XPixels + vectorX);
+                BallSprite.DestY = (short)(BallSprite.YPixels + vectorY);
             }
 
             // Pass speed by squared distance to the receiver.
-            int refRecord = Memory.ReadSignedDword(closestPlayerOther + 74);
-            short memBet;
-            if (refRecord < 2500)
-                memBet = Memory.ReadSignedWord(0x125C4);
-            else if (refRecord < 10000)
-                memBet = Memory.ReadSignedWord(0x125C6);
-            else if (refRecord < 22500)
-                memBet = Memory.ReadSignedWord(0x125C8);
-            else if (refRecord < 40000)
-                memBet = Memory.ReadSignedWord(0x125CA);
-            else if (refRecord < 62500)
-                memBet = Memory.ReadSignedWord(0x125CC);
-            else if (refRecord < 90000)
-                memBet = Memory.ReadSignedWord(0x125CE);
-            else if (refRecord < 122500)
-                memBet = Memory.ReadSignedWord(0x125D0);
+            int squaredDistance = Memory.ReadSignedDword(receiver + 74);
+            short passSpeed;
+            if (squaredDistance < 2500)
+                passSpeed = Memory.ReadSignedWord(0x125C4);
+            else if (squaredDistance < 10000)
+                passSpeed = Memory.ReadSignedWord(0x125C6);
+            else if (squaredDistance < 22500)
+                passSpeed = Memory.ReadSignedWord(0x125C8);
+            else if (squaredDistance < 40000)
+                passSpeed = Memory.ReadSignedWord(0x125CA);
+            else if (squaredDistance < 62500)
+                passSpeed = Memory.ReadSignedWord(0x125CC);
+            else if (squaredDistance < 90000)
+                passSpeed = Memory.ReadSignedWord(0x125CE);
+            else if (squaredDistance < 122500)
+                passSpeed = Memory.ReadSignedWord(0x125D0);
             else
-                memBet = Memory.ReadSignedWord(0x125D2);
+                passSpeed = Memory.ReadSignedWord(0x125D2);
             // The index here is fixed at 4 and not taken from the player's skill.
-            int tmpIndex = 4;
-            short tmpVal = Memory.ReadSignedWord(0x125D4 + tmpIndex * 2);
-            BallSprite.Speed = (short)(memBet + tmpVal);
+            int bonusIndex = 4;
+            short bonus = Memory.ReadSignedWord(0x125D4 + bonusIndex * 2);
+            BallSprite.Speed = (short)(passSpeed + bonus);
             // An inexact aimed pass keeps its -2, which cancels the good-pass sample.
             if (!aimedDone) Memory.WriteWord(0x1259C, -1);
         }
@@ -995,8 +994,8 @@ public static class PlayerActions
         // suppresses the sounds.
         if (Memory.ReadSignedWord(0x10180) != 100)
         {
-            short roleIdAltPass = Memory.ReadSignedWord(0x10182);
-            if (roleIdAltPass >= 15 && roleIdAltPass <= 20) return;
+            short gameState = Memory.ReadSignedWord(0x10182);
+            if (gameState >= 15 && gameState <= 20) return;
         }
 
         PlayKickSample();
@@ -1006,21 +1005,21 @@ public static class PlayerActions
     // SetPlayerDowntimeAfterTackle
     public static void SetPlayerDowntimeAfterTackle(int a6TeamBase, int a1PlayerAddr)
     {
-        int anim;
+        int downtimeTable;
         if (Memory.ReadSignedWord(a1PlayerAddr + 106) != -1)
-            anim = 0x126E6;
+            downtimeTable = 0x126E6;
         else
-            anim = 0x126F6;
+            downtimeTable = 0x126F6;
 
-        int tmpD = 4;
-        int gcInfo = GetPlayerInfoForSprite(a6TeamBase, a1PlayerAddr);
-        if (gcInfo != 0)
+        int skill = 4;
+        int info = GetPlayerInfoForSprite(a6TeamBase, a1PlayerAddr);
+        if (info != 0)
         {
-            int val = Memory.ReadByte(gcInfo + 30);
-            if (val >= 0 && val <= 7) tmpD = val;
+            int val = Memory.ReadByte(info + 30);
+            if (val >= 0 && val <= 7) skill = val;
         }
-        short val2 = Memory.ReadSignedWord(anim + tmpD * 2);
-        Memory.WriteByte(a1PlayerAddr + 13, val2);
+        short downtime = Memory.ReadSignedWord(downtimeTable + skill * 2);
+        Memory.WriteByte(a1PlayerAddr + 13, downtime);
     }
 
     // SetJumpHeaderHitAnimTable
@@ -1032,9 +1031,9 @@ public static class PlayerActions
         if (Memory.ReadSignedWord(a1PlayerAddr + 28) > 2) return;
         if ((Memory.ReadByte(0x1045D) & 2) == 0) return;
         SetPlayerAnimationTableAndPictureIndex(81664, a1PlayerAddr);
-        // Trailing >>1 on playerrec+44 — `d2 = d2 >> 1`
+        // The player's speed in +44 is halved.
         short d2 = Memory.ReadSignedWord(a1PlayerAddr + 44);
-        Memory.WriteWord(a1PlayerAddr + 44, (short)((ushort)d2 >> 1));
+        Memory.WriteWord(a1PlayerAddr + 44, (ushort)d2 >> 1);
     }
 
     // DoLobHeader
