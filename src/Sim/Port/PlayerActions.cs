@@ -1050,27 +1050,26 @@ public static class PlayerActions
     public static int GetClosestNonControlledPlayerInDirection(int d0Dir, int a6TeamBase, int a1PlayerAddr)
     {
         // Shifting by 5 turns the 0..7 direction into a 0..255 angle.
-        int dirOffset = (d0Dir & 0xFFFF) << 5;
+        int passAngle = (d0Dir & 0xFFFF) << 5;
 
         int a2PlayerRecord = -1;
         int bestDist = -1;
-        int memA3d1 = 10;
-        int teamBase = Memory.ReadSignedDword(a6TeamBase + 20);
+        int slotsLeft = 10;
+        int slot = Memory.ReadSignedDword(a6TeamBase + 20);
         // This scans 11 slots, counting from 10 down to 0. It skips the controlled player, players
         // with +108 set and players with byte +12 set.
         do
         {
-            int loopEl = Memory.ReadSignedDword(teamBase);
-            teamBase += 4;
-            int a0Player = loopEl;
-            int memA0Next = Memory.ReadSignedDword(a6TeamBase + 32);
-            if (a0Player != memA0Next)
+            int a0Player = Memory.ReadSignedDword(slot);
+            slot += 4;
+            int controlled = Memory.ReadSignedDword(a6TeamBase + 32);
+            if (a0Player != controlled)
             {
                 if (Memory.ReadSignedWord(a0Player + 108) == 0)
                 {
                     if (Memory.ReadByte(a0Player + 12) == 0)
                     {
-                        sbyte d1 = (sbyte)((Memory.ReadSignedWord(a0Player + 82) & 0xFF) - (dirOffset & 0xFF));
+                        sbyte d1 = (sbyte)((Memory.ReadSignedWord(a0Player + 82) & 0xFF) - (passAngle & 0xFF));
                         // A player qualifies when the angle from the ball to them is within 16
                         // steps, half a sector, of the pass direction. For example, +82 = 250
                         // against direction 0 gives -6, so that player qualifies.
@@ -1089,8 +1088,8 @@ public static class PlayerActions
                     }
                 }
             }
-            memA3d1--;
-        } while (memA3d1 >= 0);
+            slotsLeft--;
+        } while (slotsLeft >= 0);
         return a2PlayerRecord;
     }
 
@@ -1113,19 +1112,19 @@ public static class PlayerActions
         if (Memory.ReadSignedWord(a1PlayerAddr + 2) == 1)
             d2 += 2;
         d2 <<= 3;
-        short d2b = Memory.ReadSignedWord(a1PlayerAddr + 42);
-        d2 += d2b;
-        int tmpOffset = (d2 & 0xFFFF) << 2;
-        short memZ = Memory.ReadSignedWord(a0AnimTable);
-        Memory.WriteWord(a1PlayerAddr + 24, memZ);
-        int d2C = Memory.ReadSignedDword(a0AnimTable + 2 + tmpOffset);
-        Memory.WriteDword(a1PlayerAddr + 18, d2C);
+        short direction = Memory.ReadSignedWord(a1PlayerAddr + 42);
+        d2 += direction;
+        int entryOffset = (d2 & 0xFFFF) << 2;
+        short header = Memory.ReadSignedWord(a0AnimTable);
+        Memory.WriteWord(a1PlayerAddr + 24, header);
+        int entry = Memory.ReadSignedDword(a0AnimTable + 2 + entryOffset);
+        Memory.WriteDword(a1PlayerAddr + 18, entry);
         // A zero entry stops here, before the frame counters are reset.
-        if (d2C == 0) return;
+        if (entry == 0) return;
         Memory.WriteWord(a1PlayerAddr + 28, -1);
         Memory.WriteWord(a1PlayerAddr + 22, -1);
         Memory.WriteWord(a1PlayerAddr + 26, 1);
-        Memory.WriteWord(a1PlayerAddr + 10, d2b);
+        Memory.WriteWord(a1PlayerAddr + 10, direction);
     }
 
     // SetPlayerAnimationTableAndPictureIndex
@@ -1136,54 +1135,54 @@ public static class PlayerActions
         if (Memory.ReadSignedWord(a1PlayerAddr + 2) == 1)
             d2 += 2;
         d2 <<= 3;
-        short d2dir = Memory.ReadSignedWord(a1PlayerAddr + 42);
-        d2 += d2dir;
-        int tmpOffset = (d2 & 0xFFFF) << 2;
+        short direction = Memory.ReadSignedWord(a1PlayerAddr + 42);
+        d2 += direction;
+        int entryOffset = (d2 & 0xFFFF) << 2;
 
         // Addresses outside 0..393216 are not read.
         if (a0AnimTable < 0 || a0AnimTable > 393216) return;
-        short memZ = Memory.ReadSignedWord(a0AnimTable);
-        Memory.WriteWord(a1PlayerAddr + 24, memZ);
-        int d2C = Memory.ReadSignedDword(a0AnimTable + tmpOffset + 2);
-        Memory.WriteDword(a1PlayerAddr + 18, d2C);
-        if (d2C == 0) return;
-        Memory.WriteWord(a1PlayerAddr + 10, d2dir);
+        short header = Memory.ReadSignedWord(a0AnimTable);
+        Memory.WriteWord(a1PlayerAddr + 24, header);
+        int entry = Memory.ReadSignedDword(a0AnimTable + entryOffset + 2);
+        Memory.WriteDword(a1PlayerAddr + 18, entry);
+        if (entry == 0) return;
+        Memory.WriteWord(a1PlayerAddr + 10, direction);
         // Unlike SetPlayerAnimationTable, the current frame in +22 is kept, and +70 is set from
         // that frame's word plus +4.
-        short a1Pic = Memory.ReadSignedWord(a1PlayerAddr + 22);
+        short frame = Memory.ReadSignedWord(a1PlayerAddr + 22);
 
-        if (d2C < 0 || d2C > 393216) return;
-        short d1File = Memory.ReadSignedWord(d2C + (a1Pic << 1));
-        if (d1File < 0) return;
-        short a1Swho = Memory.ReadSignedWord(a1PlayerAddr + 4);
-        Memory.WriteWord(a1PlayerAddr + 70, (short)(d1File + a1Swho));
+        if (entry < 0 || entry > 393216) return;
+        short framePicture = Memory.ReadSignedWord(entry + (frame << 1));
+        if (framePicture < 0) return;
+        short pictureBase = Memory.ReadSignedWord(a1PlayerAddr + 4);
+        Memory.WriteWord(a1PlayerAddr + 70, framePicture + pictureBase);
     }
 
     // GetBallDestCoordinatesTable
     public static int GetBallDestCoordinatesTable()
     {
-        short memPortraits = Memory.ReadSignedWord(0x10182);
+        short gameState = Memory.ReadSignedWord(0x10182);
         // The tables are 32 bytes apart, 8 pairs each. Which one is used depends on 0x10182 and on
         // which side of X 336 and Y 449 the fixed point lies.
-        if (memPortraits >= 15 && memPortraits <= 20)
+        if (gameState >= 15 && gameState <= 20)
         {
             if (Memory.ReadSignedWord(0x10284) > 336) return 0x12626;
             return 0x12606;
         }
-        if (memPortraits == 14)
+        if (gameState == 14)
             return 0x12646;
-        if (memPortraits == 31)
+        if (gameState == 31)
             return 0x12646;
-        if (memPortraits == 4 || memPortraits == 5)
+        if (gameState == 4 || gameState == 5)
         {
-            short d3 = Memory.ReadSignedWord(0x10286);
-            short d2 = Memory.ReadSignedWord(0x10284);
-            if (d3 > 449)
+            short fixedY = Memory.ReadSignedWord(0x10286);
+            short fixedX = Memory.ReadSignedWord(0x10284);
+            if (fixedY > 449)
             {
-                if (d2 > 336) return 0x126C6;
+                if (fixedX > 336) return 0x126C6;
                 return 0x126A6;
             }
-            if (d2 > 336) return 0x12686;
+            if (fixedX > 336) return 0x12686;
             return 0x12666;
         }
         return 0x104BC;
@@ -1220,12 +1219,12 @@ public static class PlayerActions
     public static void EnqueuePlayingGoodPassSample()
     {
         Memory.WriteWord(0x125A0, -1);
-        short tmpCounter = Memory.ReadSignedWord(0x1259E);
-        tmpCounter++;
-        Memory.WriteWord(0x1259E, tmpCounter);
+        short passCount = Memory.ReadSignedWord(0x1259E);
+        passCount++;
+        Memory.WriteWord(0x1259E, passCount);
         // Only every 5th call queues the sample. The first four just count, and the fifth resets
         // the counter and sets 0x125A0 to 10.
-        if (tmpCounter != 5) return;
+        if (passCount != 5) return;
         Memory.WriteWord(0x1259E, 0);
         Memory.WriteWord(0x125A0, 10);
         Audio.MatchAudio.EnqueueGoodPass();
